@@ -1,0 +1,8 @@
+namespace Bralavia.Business.Terminals.Interfaces.Dtos
+{
+    public class AssignTerminalFromPendingInDto
+    {
+        public string SerialNumber { get; set; }
+        public string ExternalRequestId { get; set; }
+    }
+}

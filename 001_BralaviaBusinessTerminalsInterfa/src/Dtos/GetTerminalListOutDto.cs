@@ -1,0 +1,9 @@
+namespace Bralavia.Business.Terminals.Interfaces.Dtos
+{
+    public class GetTerminalListOutDto : GetTerminalOutDto
+    {
+        public GetTerminalListOutDto() : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Bralavia.Business.Terminals.Interfaces.Dtos.Internal
+{
+    public class TerminalPendingRepositoryDto
+    {
+        public int Id { get; set; }
+        public int? Source { get; set; }
+        public string VendorId { get; set; }
+        public string SerialNumber { get; set; }
+        public int? MachineNumber { get; set; }
+        public System.DateTime Reported { get; set; }
+        public bool Ignore { get; set; }
+        public int TerminalType { get; set; }
+    }
+}

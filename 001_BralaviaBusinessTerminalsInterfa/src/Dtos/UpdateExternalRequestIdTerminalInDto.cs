@@ -1,0 +1,7 @@
+namespace Bralavia.Business.Terminals.Interfaces.Dtos
+{
+    public class UpdateExternalRequestIdTerminalInDto : TerminalInDto
+    {
+        public int Id { get; set; }
+    }
+}

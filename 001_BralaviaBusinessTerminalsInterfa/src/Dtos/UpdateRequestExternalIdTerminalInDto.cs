@@ -1,0 +1,6 @@
+namespace Bralavia.Business.Terminals.Interfaces.Dtos
+{
+    public class UpdateRequestExternalIdTerminalInDto : TerminalInDto
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using Bralavia.Business.Common.Interfaces.Dtos;
+using Bralavia.Business.Terminal.Interfaces.Dtos;
+using Bralavia.Core.UseCases.Interfaces;
+
+namespace Bralavia.Business.Terminal.Interfaces.Controllers
+{
+    public interface IMultiSiteTerminalUIController
+    {
+        IRequestResult<IEnumerable<GetTerminalPendingOutDto>> GetTerminalPendingList(WebRequestInDto data);
+        IRequestResult<GetTerminalPendingOutDto> GetTerminalPendingBySerialNumber(WebRequestInDto data);
+    }
+}

@@ -1,0 +1,17 @@
+using Bralavia.Business.Terminal.Interfaces.Dtos;
+using Bralavia.Core.Interfaces.Filters;
+using Bralavia.Core.UseCases.Interfaces;
+
+namespace Bralavia.Business.Terminal.Interfaces.Controllers
+{
+    public interface ITerminalAPIController
+    {
+        IRequestResult<GetTerminalListOutDto> GetTerminalList(ICriteria<IFilter, IOption> criteria);
+        IRequestResult<GetTerminalOutDto> GetTerminalById(ICriteria<IFilter, IOption> criteria);
+        IRequestResult<InsertTerminalOutDto> InsertTerminal(InsertTerminalInDto terminal);
+        IRequestResult<UpdateTerminalOutDto> UpdateTerminal(UpdateRequestExternalIdTerminalInDto terminal);
+        IRequestResult<UpdateExternalRequestIdTerminalOutDto> UpdateExternalRequestIdTerminal(UpdateExternalRequestIdTerminalInDto terminal);
+
+
+    }
+}

@@ -1,0 +1,10 @@
+namespace Bralavia.Business.Terminal.Interfaces.Dtos
+{
+    public class InsertTerminalInDto : TerminalInDto
+    {
+        public InsertTerminalInDto()
+        {
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Bralavia.Business.Terminal.Interfaces.Dtos
+{
+    public class InsertTerminalOutDto
+    {
+        public bool Value { get; set; }
+    }
+}

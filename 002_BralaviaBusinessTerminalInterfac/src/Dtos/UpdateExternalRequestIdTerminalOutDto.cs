@@ -1,0 +1,9 @@
+namespace Bralavia.Business.Terminal.Interfaces.Dtos
+{
+    public class UpdateExternalRequestIdTerminalOutDto
+    {
+        public int Id { get; set; }
+        public string ExternalRequestId { get; set; }
+        public bool Value { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Bralavia.Business.Terminal.Interfaces.Dtos
+{
+    public class UpdateRequestExternalIdTerminalInDto : TerminalInDto
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using System.Data;
+using Bralavia.Business.Terminal.Interfaces.Dtos.Internal;
+using Bralavia.Core.Adapters.Interfaces;
+using Bralavia.Core.Interfaces.Filters;
+
+namespace Bralavia.Business.Terminal.Interfaces.Interfaces
+{
+    public interface ITerminalPendingRepository : IRepository
+    {
+        IEnumerable<TerminalPendingRepositoryDto> GetTerminalPendingList(ICriteria<IFilter, IOption> terminalPendingCriteria, IDbTransaction trx = null);
+        TerminalPendingRepositoryDto GetTerminalPendingById(int id, IDbTransaction trx = null);
+        TerminalPendingRepositoryDto GetTerminalPendingBySerialNumber(string serialNumber, IDbTransaction trx = null);
+        bool DeleteTerminalPending(ICriteria<IFilter, IOption> terminalPendingCriteria, IDbTransaction trx = null);
+        bool DeleteTerminalPendingById(int id, IDbTransaction trx);
+        bool InsertTerminalPending(string serialNumber, System.DateTime reported, string vendorId, IDbTransaction trx = null);
+    }
+}
