@@ -1,5 +1,5 @@
 using Bralavia.Business.Terminals.Interfaces.Dtos;
-using Bralavia.Core.Interfaces.Filters;
+using Bralavia.Business.Terminals.Interfaces.Interfaces;
 using Bralavia.Core.UseCases.Interfaces;
 
 namespace Bralavia.Business.Terminals.Interfaces.Controllers
