@@ -83,7 +83,7 @@ namespace Swashbuckle.Application
             {
                 var path = "/" + api.RelativePath.Split('?')[0];
                 var item = (JObject)paths[path] ?? (JObject)(paths[path] = new JObject());
-                item[api.HttpMethod.Method.ToLowerInvariant()] = new JObject { ["responses"] = new JObject() };
+                item[api.HttpMethod.Method.ToLowerInvariant()] = new JObject { ["responses"] = new JObject { ["200"] = new JObject { ["description"] = "OK" } } };
             }
             var document = new JObject
             {
@@ -107,7 +107,7 @@ namespace Swashbuckle.Application
         protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
         {
             var title = WebUtility.HtmlEncode(_docs.Title);
-            var docsUrl = request.GetRequestContext().VirtualPathRoot.TrimEnd('/') + "/swagger/docs/" + WebUtility.UrlEncode(_docs.Version);
+            var docsUrl = request.GetRequestContext().VirtualPathRoot.TrimEnd('/') + "/swagger/docs/" + Uri.EscapeDataString(_docs.Version);
             var page = $"<!DOCTYPE html><html><head><title>{title}</title></head><body><h1>{title}</h1><a href=\"{docsUrl}\">{docsUrl}</a></body></html>";
             return Task.FromResult(new HttpResponseMessage { Content = new StringContent(page, Encoding.UTF8, "text/html") });
         }
