@@ -19,7 +19,7 @@ namespace Bralavia.Business.Terminals.Interfaces.Tests
             try
             {
                 var bin = Directory.CreateDirectory(Path.Combine(webRoot, "bin")).FullName;
-                var built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "001_BralaviaBusinessTerminalsInterfa", "bin");
+                var built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "Bralavia.Business.Terminals.Interfaces", "bin");
                 foreach (var file in Directory.GetFiles(built, "*.dll"))
                 {
                     File.Copy(file, Path.Combine(bin, Path.GetFileName(file)));
