@@ -27,11 +27,11 @@ namespace Bralavia.Core.Interfaces.Filters
         int? Limit { get; set; }
     }
 
-    public interface ICriteria<TOne, TTwo>
-        where TOne : IFilter
-        where TTwo : IOption
+    public interface ICriteria<TFilter, TOption>
+        where TFilter : IFilter
+        where TOption : IOption
     {
-        TOne Filter { get; set; }
-        TTwo Option { get; set; }
+        TFilter Filter { get; set; }
+        TOption Option { get; set; }
     }
 }

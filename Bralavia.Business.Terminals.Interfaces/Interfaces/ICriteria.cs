@@ -4,11 +4,11 @@ namespace Bralavia.Business.Terminals.Interfaces.Interfaces
     /// Pairs a filter with paging options, so a single argument can carry both to every list and
     /// fetch call.
     /// </summary>
-    public interface ICriteria<TOne, TTwo>
-        where TOne : IFilter
-        where TTwo : IOption
+    public interface ICriteria<TFilter, TOption>
+        where TFilter : IFilter
+        where TOption : IOption
     {
-        TOne Filter { get; set; }
-        TTwo Option { get; set; }
+        TFilter Filter { get; set; }
+        TOption Option { get; set; }
     }
 }
