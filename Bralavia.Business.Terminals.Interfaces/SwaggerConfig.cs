@@ -16,8 +16,6 @@ namespace Bralavia.Business.Terminals.Interfaces
     {
         public static void Register()
         {
-            var thisAssembly = typeof(SwaggerConfig).Assembly;
-
             // The UI is chained onto the documentation setup, and its empty options keep the
             // defaults.
             GlobalConfiguration.Configuration.EnableSwagger(c =>
