@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Data;
 using Bralavia.Business.Terminals.Interfaces.Dtos.Internal;
 using Bralavia.Core.Adapters.Interfaces;
-using Bralavia.Core.Interfaces.Filters;
 
 namespace Bralavia.Business.Terminals.Interfaces.Interfaces
 {
